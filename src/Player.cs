@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class Player : MonoBehaviour
+{
+    public int health;
+    public bool die_;
+    public int score;
+}
