@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 /// <summary>
@@ -10,6 +12,14 @@ public static class Scenes
     {
         Engine.Register(0, () => new GameObject("Menu").AddComponent<MenuController>());
         Engine.Register(1, Game);
+    }
+
+    /// <summary>
+    /// The enemies in the scene: the copies of both prefabs.
+    /// </summary>
+    public static List<GameObject> Enemies()
+    {
+        return Engine.Roots.Where(o => o.GetComponent<Enemy1>() != null).ToList();
     }
 
     static void Game()

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -20,8 +19,6 @@ public class GameTests
         spawner = GameObject.Find("enemy spawn").GetComponent<enemySpawner>();
     }
 
-    static List<GameObject> Enemies() => Engine.Roots.Where(o => o.GetComponent<Enemy1>() != null).ToList();
-
     static bool At(Transform point, GameObject enemy)
     {
         return Equals(point.position, enemy.transform.position) && Equals(point.rotation, enemy.transform.rotation);
@@ -35,7 +32,7 @@ public class GameTests
         for (int i = 0; i < 500; i++)
         {
             spawner.spawn();
-            if (Enemies().FirstOrDefault(o => o.name == copy) is GameObject enemy)
+            if (Scenes.Enemies().FirstOrDefault(o => o.name == copy) is GameObject enemy)
             {
                 return enemy;
             }
@@ -73,19 +70,19 @@ public class GameTests
         spawner.difficulty = 3;
         for (int wave = 0; wave < 500; wave++)
         {
-            var before = Enemies();
+            var before = Scenes.Enemies();
             spawner.spawn();
-            var added = Enemies().Except(before).ToList();
+            var added = Scenes.Enemies().Except(before).ToList();
             Assert.Contains(points, side => added.All(e => side.Any(p => At(p, e))));
         }
         Assert.All(points.SelectMany(side => side), p => Assert.All(new[] { "Enemy1(Clone)", "Enemy2(Clone)" },
-            copy => Assert.Contains(Enemies(), e => e.name == copy && At(p, e))));
+            copy => Assert.Contains(Scenes.Enemies(), e => e.name == copy && At(p, e))));
 
         spawner.spawnV = false;
-        int count = Enemies().Count;
+        int count = Scenes.Enemies().Count;
         float difficulty = spawner.difficulty;
         spawner.spawn();
-        Assert.Equal(count, Enemies().Count);
+        Assert.Equal(count, Scenes.Enemies().Count);
         Assert.Equal(difficulty, spawner.difficulty);
     }
 
@@ -96,7 +93,7 @@ public class GameTests
         {
             spawner.spawn();
         }
-        Assert.All(Enemies(), e => Assert.Equal("Enemy1(Clone)", e.name));
+        Assert.All(Scenes.Enemies(), e => Assert.Equal("Enemy1(Clone)", e.name));
         spawner.difficulty = 3;
         Wave("Enemy2(Clone)");
     }

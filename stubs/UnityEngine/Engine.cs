@@ -90,16 +90,16 @@ namespace UnityEngine
 
         /// <summary>
         /// The active objects of the scene, each before its children; an inactive object hides its
-        /// children.
+        /// children. Lazy: callers read it whole before a script changes the scene.
         /// </summary>
         internal static IEnumerable<GameObject> Live()
         {
-            return roots.ToArray().SelectMany(Live);
+            return roots.SelectMany(Live);
         }
 
         static IEnumerable<GameObject> Live(GameObject o)
         {
-            return o.activeSelf ? o.transform.children.ToArray().SelectMany(c => Live(c.gameObject)).Prepend(o) : Enumerable.Empty<GameObject>();
+            return o.activeSelf ? o.transform.children.SelectMany(c => Live(c.gameObject)).Prepend(o) : Enumerable.Empty<GameObject>();
         }
 
         static void Call(MonoBehaviour behaviour, string method)
